@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework.Graphics;
-using Charlie__Windows_.Entities;
-using Charlie__Windows_.Blocks;
 using Charlie__Windows_.Enemy;
 using Microsoft.Xna.Framework;
 
