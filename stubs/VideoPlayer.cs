@@ -22,7 +22,8 @@ namespace Microsoft.Xna.Framework.Media
         readonly Stopwatch clock = new Stopwatch();
         bool stopped = true;
 
-        static VideoPlayer()
+        // A game's Dispose clears the registered readers, so each player registers its own.
+        public VideoPlayer()
         {
             ContentTypeReaderManager.AddTypeCreator("Microsoft.Xna.Framework.Content.VideoReader", () => new VideoReader());
         }

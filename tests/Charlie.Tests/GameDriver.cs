@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input;
-using Charlie__Windows_;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
-namespace Charlie.Tests
+namespace Charlie__Windows_.Tests
 {
     /// <summary>
     /// Starts the real game on a fresh copy of the shipped LevelData.txt and steps it a frame at a
@@ -19,7 +19,7 @@ namespace Charlie.Tests
         static List<Keys> keys => (List<Keys>)typeof(Keyboard)
             .GetField("_keys", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 
-        public readonly Charlie__Windows_.Charlie Game;
+        public readonly Charlie Game;
 
         /// <param name="save">changes to the shipped save file, by line index</param>
         public GameDriver(params (int line, string text)[] save)
@@ -30,10 +30,10 @@ namespace Charlie.Tests
             File.WriteAllLines("LevelData.txt", lines);
 
             // The game's static state outlives an instance; a player starts it on the title.
-            Charlie__Windows_.Charlie.CurrentState = Charlie__Windows_.Charlie.State.TITLE;
-            Charlie__Windows_.Charlie.LevelStarted = false;
-            Charlie__Windows_.Charlie.PauseKeyPressed = false;
-            Game = new Charlie__Windows_.Charlie();
+            Charlie.CurrentState = Charlie.State.TITLE;
+            Charlie.LevelStarted = false;
+            Charlie.PauseKeyPressed = false;
+            Game = new Charlie();
             Game.RunOneFrame();
         }
 
@@ -54,15 +54,39 @@ namespace Charlie.Tests
 
         public void Press(params Keys[] pressed) => Press(2, pressed);
 
+        /// <summary>
+        /// Picks a level in the level select, as a player does from the title, and skips the
+        /// cutscene that opens a world.
+        /// </summary>
+        public void StartLevel(int index)
+        {
+            Press(Keys.Space);
+            Charlie.GameLevelMenu.OptionPos = index;
+            Press(Keys.Space);
+            if (State == Charlie.State.CUTSCENE)
+                Press(Keys.Space);
+        }
+
+        /// <summary>Puts the player at a spot, the way the game itself places him.</summary>
+        public static void MoveTo(float x, float y)
+        {
+            Charlie.CurrentPlayer.Position = new Vector2(x, y);
+            Charlie.CurrentPlayer.Hitbox = new Rectangle((int)x, (int)y, Charlie.CurrentPlayer.Hitbox.Width, Charlie.CurrentPlayer.Hitbox.Height);
+        }
+
         public static string[] Save => File.ReadAllLines("LevelData.txt");
+
+        public Charlie.State State => Field<Charlie.State>("currentState");
 
         /// <summary>Reads a field of the game that no public member shows.</summary>
         public T Field<T>(string name) => (T)Get(Game, name);
 
-        public static object Get(object owner, string name) =>
-            owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance).GetValue(owner);
+        public static object Get(object owner, string name) => FieldOf(owner, name).GetValue(owner);
 
-        public Charlie__Windows_.Charlie.State State => Field<Charlie__Windows_.Charlie.State>("currentState");
+        public static void Set(object owner, string name, object value) => FieldOf(owner, name).SetValue(owner, value);
+
+        static FieldInfo FieldOf(object owner, string name) =>
+            owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance);
 
         public void Dispose()
         {
