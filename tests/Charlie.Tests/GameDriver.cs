@@ -54,6 +54,14 @@ namespace Charlie__Windows_.Tests
 
         public void Press(params Keys[] pressed) => Press(2, pressed);
 
+        /// <summary>Moves down the title menu to an option and picks it.</summary>
+        public void Choose(int titleOption)
+        {
+            for (int i = 0; i < titleOption; i++)
+                Press(Keys.Down);
+            Press(Keys.Space);
+        }
+
         /// <summary>
         /// Picks a level in the level select, as a player does from the title, and skips the
         /// cutscene that opens a world.

@@ -145,9 +145,7 @@ namespace Charlie__Windows_.Tests
         public void AchievementsArePagedFiveAtATime()
         {
             using var play = new GameDriver((66, "Unlocked"));
-            play.Press(Keys.Down);
-            play.Press(Keys.Down);
-            play.Press(Keys.Space);
+            play.Choose(2);
             Assert.Equal(State.ACHIEVEMENTS, play.State);
             var menu = play.Field<Menu.AchievementsMenu>("achievementsMenu");
             Assert.Equal(24, menu.Options.Count);
@@ -167,8 +165,7 @@ namespace Charlie__Windows_.Tests
         public void SettingsResizeTheWindowAndScaleTheDrawing()
         {
             using var play = new GameDriver();
-            play.Press(Keys.Down);
-            play.Press(Keys.Space);
+            play.Choose(1);
             Assert.Equal(State.SETTINGS, play.State);
 
             play.Press(Keys.Down);
@@ -189,9 +186,7 @@ namespace Charlie__Windows_.Tests
         public void TheSoundtrackMenuStopsTheTitleSongAndPlaysTheChosenOne()
         {
             using var play = new GameDriver();
-            for (int i = 0; i < 3; i++)
-                play.Press(Keys.Down);
-            play.Press(Keys.Space);
+            play.Choose(3);
             Assert.Equal(State.SOUNDTRACK, play.State);
             Assert.Equal(MediaState.Stopped, MediaPlayer.State);
             play.Press(Keys.Escape);
@@ -209,9 +204,7 @@ namespace Charlie__Windows_.Tests
         public void BuyingTheDownloadableContentUnlocksItsAchievement()
         {
             using var play = new GameDriver();
-            for (int i = 0; i < 4; i++)
-                play.Press(Keys.Down);
-            play.Press(Keys.Space);
+            play.Choose(4);
             Assert.Equal(State.DLC, play.State);
             Assert.Equal("Locked", Save[71]);
 
