@@ -75,6 +75,14 @@ namespace Charlie__Windows_.Tests
                 Press(Keys.Space);
         }
 
+        /// <summary>Leaves a level through the pause menu's Exit.</summary>
+        public void ExitToTitle()
+        {
+            Press(Keys.Escape);
+            Press(Keys.Down);
+            Press(Keys.Space);
+        }
+
         /// <summary>Puts the player at a spot, the way the game itself places him.</summary>
         public static void MoveTo(float x, float y)
         {

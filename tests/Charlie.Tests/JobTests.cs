@@ -249,9 +249,7 @@ namespace Charlie__Windows_.Tests
             using var play = new GameDriver((0, "2"), (90, "41"));
             play.StartLevel(1);
             play.Press(Keys.Space);
-            play.Press(Keys.Escape);
-            play.Press(Keys.Down);
-            play.Press(Keys.Space);
+            play.ExitToTitle();
             bool closed = false;
             play.Game.Exiting += (sender, e) => closed = true;
             play.Press(Keys.Up);

@@ -19,13 +19,6 @@ namespace Charlie__Windows_.Tests
             play.Frames(1);
         }
 
-        static void ExitToTitle(GameDriver play)
-        {
-            play.Press(Keys.Escape);
-            play.Press(Keys.Down);
-            play.Press(Keys.Space);
-        }
-
         [Fact]
         public void AllSixtyFourLevelsLoadAndTheCameraFollowsOnLargeOnes()
         {
@@ -38,7 +31,7 @@ namespace Charlie__Windows_.Tests
                 Assert.True(CurrentLevel.Collectibles > 0, $"level {level + 1}");
                 bool large = CurrentLevel.Area.Width > 800 || CurrentLevel.Area.Height > 480;
                 Assert.Equal(large, play.Field<Camera.Camera>("camera").transform.Translation != Vector3.Zero);
-                ExitToTitle(play);
+                play.ExitToTitle();
             }
         }
 
@@ -180,7 +173,7 @@ namespace Charlie__Windows_.Tests
             Assert.Equal("3", Save[0]);
             Assert.Equal(3, GameLevelMenu.Options.Count);
 
-            ExitToTitle(play);
+            play.ExitToTitle();
             play.StartLevel(2);
             Win(play);
             play.Press(Keys.Space);
