@@ -54,6 +54,19 @@ namespace Charlie__Windows_.Tests
 
         public void Press(params Keys[] pressed) => Press(2, pressed);
 
+        /// <summary>Holds the keys down until done, for at most the given frames, then lets them go for two.</summary>
+        public void PressUntil(Func<bool> done, int frames, params Keys[] pressed)
+        {
+            keys.AddRange(pressed);
+            for (int i = 0; i < frames && !done(); i++)
+                Game.RunOneFrame();
+            keys.Clear();
+            Frames(2);
+        }
+
+        /// <summary>Sprints right, as a player does through the first level, until the level is left.</summary>
+        public void SprintUntilWon() => PressUntil(() => State != Charlie.State.LEVEL, 300, Keys.Right, Keys.LeftShift);
+
         /// <summary>Moves down the title menu to an option and picks it.</summary>
         public void Choose(int titleOption)
         {

@@ -55,6 +55,7 @@ namespace Charlie__Windows_.Tests
             x = CurrentPlayer.Position.X;
             play.Press(20, Keys.Right, Keys.LeftShift);
             Assert.True(walked > 10 && CurrentPlayer.Position.X - x > 3 * walked, $"walked {walked}, sprinted {CurrentPlayer.Position.X - x}");
+            play.PressUntil(() => CurrentLevel.PiecesCollected == 2, 100, Keys.Right, Keys.LeftShift);
 
             float y = CurrentPlayer.Position.Y;
             play.Press(8, Keys.Space);
@@ -84,7 +85,7 @@ namespace Charlie__Windows_.Tests
         {
             using var play = new GameDriver();
             play.StartLevel(0);
-            play.Press(120, Keys.Right, Keys.LeftShift);
+            play.SprintUntilWon();
 
             Assert.Equal(State.VICTORY, play.State);
             Assert.True(newBestTime && timeTrialPassed);
@@ -224,7 +225,7 @@ namespace Charlie__Windows_.Tests
 
             // Dropped from the height of the ledge beside it.
             MoveTo(secret.Rect.X + 4, CurrentLevel.Blocks[5].Rect.Y - CurrentPlayer.Hitbox.Height - 1);
-            play.Frames(10);
+            play.PressUntil(() => play.State != State.LEVEL, 60);
             Assert.Equal(State.SECRET, play.State);
             Assert.Equal("Unlocked", Save[70]);
             play.Press(Keys.Enter);

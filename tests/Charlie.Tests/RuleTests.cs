@@ -19,8 +19,21 @@ namespace Charlie__Windows_.Tests
             play.Frames(1);
         }
 
+        /// <summary>Steps the level until it resets, for at most the given frames; returns the frames stepped.</summary>
+        static int FramesUntilReset(GameDriver play, int limit)
+        {
+            TimeSpan time;
+            int frames = 0;
+            do
+            {
+                time = CurrentLevel.CurrentTime;
+                play.Frames(1);
+            } while (CurrentLevel.CurrentTime >= time && ++frames < limit);
+            return frames;
+        }
+
         [Fact]
-        public void AllSixtyFourLevelsLoadAndTheCameraFollowsOnLargeOnes()
+        public void AllSixtyFourLevelsLoadAndTheCameraFollowsOnLargeOnesAndTheirStartIsSafe()
         {
             using var play = new GameDriver((0, "64"));
             for (int level = 0; level < 64; level++)
@@ -31,8 +44,22 @@ namespace Charlie__Windows_.Tests
                 Assert.True(CurrentLevel.Collectibles > 0, $"level {level + 1}");
                 bool large = CurrentLevel.Area.Width > 800 || CurrentLevel.Area.Height > 480;
                 Assert.Equal(large, play.Field<Camera.Camera>("camera").transform.Translation != Vector3.Zero);
+                Assert.True(FramesUntilReset(play, 100) == 100, $"level {level + 1} resets where it starts");
                 play.ExitToTitle();
             }
+        }
+
+        [Fact]
+        public void InLevel64ThePlayerWhoDoesNothingLandsOnTheConveyorsAndOutlivesTheFirstLaser()
+        {
+            using var play = new GameDriver((0, "64"));
+            play.StartLevel(63);
+            Conveyor first = CurrentLevel.Blocks.OfType<Conveyor>().First();
+
+            // The first laser fires from its 120th frame to its 240th.
+            Assert.Equal(240, FramesUntilReset(play, 240));
+            Assert.Equal(first.Rect.Y - CurrentPlayer.Hitbox.Height - 1, CurrentPlayer.Position.Y);
+            Assert.True(CurrentPlayer.Position.X > CurrentLevel.StartPos.X + first.Rect.Width);
         }
 
         [Theory]
@@ -61,20 +88,13 @@ namespace Charlie__Windows_.Tests
                 if (hazard == "stalactite")
                     MoveTo(block.X + 4, block.Y + block.Height * 3 / 4);
                 else if (hazard == "bullet" || hazard == "laser")
-                    MoveTo(((Vector2)Get(CurrentLevel.Guns[0], "m_position")).X + 4, CurrentLevel.StartPos.Y);
+                    MoveTo(((Vector2)Get(CurrentLevel.Guns[0], "m_position")).X + 4, CurrentPlayer.Position.Y);
                 else if (hazard == "outside")
                     MoveTo(CurrentLevel.StartPos.X, CurrentLevel.Area.Bottom + 200);
                 else if (hazard != "slime")
                     MoveTo(block.X, block.Y);
 
-                TimeSpan time;
-                int frames = 0;
-                do
-                {
-                    time = CurrentLevel.CurrentTime;
-                    play.Frames(1);
-                } while (CurrentLevel.CurrentTime >= time && ++frames < 400);
-                Assert.True(CurrentLevel.CurrentTime < time, "the level was not reset");
+                Assert.True(FramesUntilReset(play, 400) < 400, "the level was not reset");
                 Assert.Equal("Unlocked", Save[line]);
                 Assert.Equal(line - 65, play.Field<int>("unlockedNum"));
                 Assert.Equal(death == 0, play.Field<TimeSpan>("achievementStamp") < TimeSpan.FromSeconds(0.1));
@@ -141,7 +161,7 @@ namespace Charlie__Windows_.Tests
         {
             using var play = new GameDriver((1, passed));
             play.StartLevel(0);
-            play.Press(120, Keys.Right, Keys.LeftShift);
+            play.SprintUntilWon();
 
             Assert.Equal(State.VICTORY, play.State);
             Assert.Equal((int.Parse(passed) + 1).ToString(), Save[1]);
@@ -154,7 +174,7 @@ namespace Charlie__Windows_.Tests
             using var play = new GameDriver((2, "5"));
             play.StartLevel(0);
             Set(CurrentLevel, "currentTime", TimeSpan.FromSeconds(13));
-            play.Press(120, Keys.Right, Keys.LeftShift);
+            play.SprintUntilWon();
 
             Assert.Equal(State.VICTORY, play.State);
             Assert.Equal("5", Save[2]);
