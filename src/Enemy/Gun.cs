@@ -89,11 +89,10 @@ namespace Charlie__Windows_.Enemy
                     {
                         if (bullet.Hitbox.Intersects(block.Rect) && block.Visible)
                         {
-                            // The loop does not break after a removal, so a bullet over two
-                            // visible blocks adds two sparks and two sounds.
                             sparks.Add(new Spark(bullet.Position));
                             bullets.Remove(bullet);
                             Charlie.lavaDeath.Play();
+                            break;
                         }
                     }
                 }

@@ -279,10 +279,10 @@ namespace Charlie__Windows_.Level
                     else if (block is MovingBlock)
                     {
                         MovingBlock movingBlock = (MovingBlock)block;
-                        // The reset position is the original rect moved by ExtraStartPos, so a
+                        // The reset rect and position are the originals moved by ExtraStartPos, so a
                         // block can start partway along its path.
                         movingBlock.Rect = new Rectangle(movingBlock.OriginalRect.X + (int)movingBlock.ExtraStartPos.X, movingBlock.OriginalRect.Y + (int)movingBlock.ExtraStartPos.Y, movingBlock.OriginalRect.Width, movingBlock.OriginalRect.Height);
-                        movingBlock.Position = new Vector2(movingBlock.OriginalPosition.X + movingBlock.ExtraStartPos.X, movingBlock.OriginalRect.Y + movingBlock.ExtraStartPos.Y);
+                        movingBlock.Position = new Vector2(movingBlock.OriginalPosition.X + movingBlock.ExtraStartPos.X, movingBlock.OriginalPosition.Y + movingBlock.ExtraStartPos.Y);
                         // A block caught on its return trip has its movement flipped back, so
                         // after the reset it always heads toward its destination.
                         if (!movingBlock.TowardDestination)

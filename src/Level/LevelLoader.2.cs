@@ -1298,7 +1298,6 @@ namespace Charlie__Windows_.Level
                 Charlie.CurrentLevel.Blocks.Add(temp);
                 Charlie.CurrentLevel.Blocks.Add(temp2);
                 Charlie.CurrentLevel.Blocks.Add(temp3);
-                Charlie.CurrentLevel.Blocks.Add(temp5);
                 Charlie.CurrentLevel.Blocks.Add(temp4);
                 Charlie.CurrentLevel.Blocks.Add(temp5);
                 Charlie.CurrentLevel.Blocks.Add(temp6);

@@ -1396,7 +1396,7 @@ namespace Charlie__Windows_.Level
             else if (levelNumber == 46)
             {
                 // This level lifts pieces by graveNormal's height rather than the normal block
-                // height. Changing that texture moves all ten pieces. The list needs at least 21
+                // height. Changing that texture moves all ten pieces. The list needs at least 20
                 // blocks.
                 Charlie.CurrentLevel.RecipePieceSet.Add(
                     new RecipePiece(new Vector2(
@@ -1436,8 +1436,8 @@ namespace Charlie__Windows_.Level
                         Charlie.CurrentLevel.Blocks[16].Position.Y - graveNormal.Height * 0.75f)));
                 Charlie.CurrentLevel.RecipePieceSet.Add(
                     new RecipePiece(new Vector2(
-                        Charlie.CurrentLevel.Blocks[20].Position.X + recipeTex.Width / 2,
-                        Charlie.CurrentLevel.Blocks[20].Position.Y - graveNormal.Height * 0.75f)));
+                        Charlie.CurrentLevel.Blocks[19].Position.X + recipeTex.Width / 2,
+                        Charlie.CurrentLevel.Blocks[19].Position.Y - graveNormal.Height * 0.75f)));
             }
             // Level 47 (Normally 48)
             else if(levelNumber == 45)

@@ -42,6 +42,7 @@ namespace Charlie__Windows_.Tests
                 Assert.Equal(State.LEVEL, play.State);
                 Assert.Equal(level, CurrentLevelNumber);
                 Assert.True(CurrentLevel.Collectibles > 0, $"level {level + 1}");
+                Assert.True(CurrentLevel.Blocks.Distinct().Count() == CurrentLevel.Blocks.Count, $"level {level + 1} holds a block twice");
                 bool large = CurrentLevel.Area.Width > 800 || CurrentLevel.Area.Height > 480;
                 Assert.Equal(large, play.Field<Camera.Camera>("camera").transform.Translation != Vector3.Zero);
                 Assert.True(FramesUntilReset(play, 100) == 100, $"level {level + 1} resets where it starts");
