@@ -82,8 +82,8 @@ namespace Charlie__Windows_.Block
                 // The timer is decimal so adding 0.025 stays exact; 120 frames add up to exactly
                 // 3.0, which is when the modulo test fires. A float would drift and rarely hit
                 // zero.
-                timer += (decimal)0.025; //once again, timer is used to make something happen after a certain number of frames
-                if (timer % (decimal)3.0 == 0) //every time the timer reaches a multiple of 3,
+                timer += 0.025m; //once again, timer is used to make something happen after a certain number of frames
+                if (timer % 3.0m == 0) //every time the timer reaches a multiple of 3,
                 //it spits out of its mouth a glob of slime (see Bullet.cs) at the player
                 {
                     Vector2 distanceAway = Charlie.CurrentPlayer.Position - this.Position; //distance from ghost to player

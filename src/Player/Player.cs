@@ -354,7 +354,7 @@ namespace Charlie__Windows_.Player
             {
                 if (this.topBlocker is Block.StalactiteBlock)
                 {
-                    if (((Block.StalactiteBlock)(this.topBlocker)).Visible)
+                    if (this.topBlocker.Visible)
                     {
                         if (File.ReadLines("LevelData.txt").Skip(82).Take(1).First() == "Locked")
                         {
