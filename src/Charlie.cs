@@ -538,10 +538,9 @@ namespace Charlie__Windows_
                     else
                     {
                         // Options other than "Fullscreen" are "WIDTHxHEIGHT". For example,
-                        // "1280x720" sets 1280 by 720. The transform below then scales the 800x480
-                        // layout by 1.6 and 1.5.
-                        string[] resNum = new string[2];
-                        resNum = settingsMenu.Options[settingsMenu.OptionPos].Split('x');
+                        // "1024x720" sets 1024 by 720. The transform below then scales the 800x480
+                        // layout by 1.28 and 1.5.
+                        string[] resNum = settingsMenu.Options[settingsMenu.OptionPos].Split('x');
 
                         // Fullscreen is cleared first so picking a resolution leaves fullscreen
                         // mode.
@@ -1315,10 +1314,9 @@ namespace Charlie__Windows_
             //Drawing achievement unlock text
             if (achievementStamp.TotalSeconds < 5)
             {
-                string[] text = new string[2];
                 // unlockedNum is 1-based, so achievement 1 reads Options[0]. Only the text before
                 // the first '-' is shown. For example, "Name - description" shows "Name ".
-                text = achievementsMenu.Options[unlockedNum - 1].Split('-');
+                string[] text = achievementsMenu.Options[unlockedNum - 1].Split('-');
 
                 spriteBatch.DrawString(giantArialFont, "Achievement unlocked!", new Vector2(windowWidth * 0.0375f, windowHeight * 0.8f), Color.Yellow, 0, new Vector2(0, 0), 0.5f, SpriteEffects.None, 0);
                 spriteBatch.DrawString(giantArialFont, text[0], new Vector2(windowWidth * 0.0375f, windowHeight * 0.85f), Color.Yellow, 0, new Vector2(0, 0), 0.5f, SpriteEffects.None, 0);

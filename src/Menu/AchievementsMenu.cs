@@ -146,7 +146,7 @@ namespace Charlie__Windows_.Menu
         /// specified Vector2 position and with the specified color.</param>
         public void Draw(SpriteBatch spriteBatch, SpriteFont font)
         {
-            string[] description = new string[2];
+            string[] description;
 
             // Shows entries 5 * pageNumber up to 5 * pageNumber + 4. Page 4 starts at entry 20.
             for (int i = 5 * pageNumber; i < 5 + 5 * pageNumber; i++)
@@ -158,9 +158,7 @@ namespace Charlie__Windows_.Menu
                     return;
                 }
 
-                char[] splitArr = new char[1];
-                splitArr[0] = '-';
-                description = Options[i].Split(splitArr);
+                description = Options[i].Split('-');
 
                 // The save file is reopened for every entry drawn, on every frame. First() throws
                 // if the file has fewer than 67 + i lines.

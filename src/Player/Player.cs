@@ -31,8 +31,6 @@ namespace Charlie__Windows_.Player
         private Texture2D m_rightWalkTex;
         private Texture2D m_leftWalkTex;
 
-        private Rectangle sourceRect;
-
         private float jumpPeak;
 
         private float speed = 1;
