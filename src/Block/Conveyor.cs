@@ -17,7 +17,7 @@ namespace Charlie__Windows_.Block
         private double timer;
         private float m_speed;
         public static Texture2D m_texture;
-        private Rectangle source;
+        private Rectangle destination;
 
         #endregion
 
@@ -26,7 +26,7 @@ namespace Charlie__Windows_.Block
         /// <summary>
         /// conveyor block constructor
         /// basically the same as block constructor
-        /// defines additional fields timer, speed, and source
+        /// defines additional fields timer, speed, and destination
         /// </summary>
         /// <param name="location">the location of the block</param>
         /// <param name="speed">how fast this conveyor block will move the player</param>
@@ -37,9 +37,9 @@ namespace Charlie__Windows_.Block
             m_speed = speed;
             // The draw rectangle is shifted by half the texture so that, with the centre origin
             // used in Draw, the rotated image lands over the block's own square.
-            source = this.Rect;
-            source.X += m_texture.Width / 2;
-            source.Y += m_texture.Height / 2;
+            destination = this.Rect;
+            destination.X += m_texture.Width / 2;
+            destination.Y += m_texture.Height / 2;
         }
         #endregion
 
@@ -64,12 +64,12 @@ namespace Charlie__Windows_.Block
             // four quarter turns; at 4 or below -4 it wraps to 0 so it never grows without bound.
             if (timer > -1 && timer < 1)
             {
-                spriteBatch.Draw(m_texture, source, null, Color.White, 0,
+                spriteBatch.Draw(m_texture, destination, null, Color.White, 0,
                     new Vector2((this.Rect.Width / 2), (this.Rect.Height / 2)), SpriteEffects.None, 0);
             }
             else if ((timer >= 1 && timer < 2) || (timer >= -5 && timer < -3))
             {
-                spriteBatch.Draw(m_texture, source, null, Color.White, (float)(Math.PI / 2),
+                spriteBatch.Draw(m_texture, destination, null, Color.White, (float)(Math.PI / 2),
                     new Vector2((this.Rect.Width / 2), (this.Rect.Height / 2)), SpriteEffects.None, 0);
                 // Negative timers are reset here once past -4, while positive ones are reset in
                 // the last branch at 4 or more.
@@ -80,11 +80,11 @@ namespace Charlie__Windows_.Block
             }
             else if ((timer >= 2 && timer < 3) || (timer >= -3 && timer < -2))
             {
-                spriteBatch.Draw(m_texture, source, null, Color.White, (float)(Math.PI), new Vector2((this.Rect.Width / 2), (this.Rect.Height / 2)), SpriteEffects.None, 0);
+                spriteBatch.Draw(m_texture, destination, null, Color.White, (float)(Math.PI), new Vector2((this.Rect.Width / 2), (this.Rect.Height / 2)), SpriteEffects.None, 0);
             }
             else
             {
-                spriteBatch.Draw(m_texture, source, null, Color.White, (float)(3 * (Math.PI / 2)), new Vector2((this.Rect.Width / 2), (this.Rect.Height / 2)), SpriteEffects.None, 0);
+                spriteBatch.Draw(m_texture, destination, null, Color.White, (float)(3 * (Math.PI / 2)), new Vector2((this.Rect.Width / 2), (this.Rect.Height / 2)), SpriteEffects.None, 0);
                 if (timer >= 4)
                 {
                     timer = 0;

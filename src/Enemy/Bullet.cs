@@ -18,7 +18,7 @@ namespace Charlie__Windows_.Enemy
         private Vector2 m_position;
         private Rectangle m_hitbox;
 
-        private Rectangle source;
+        private Rectangle destination;
         private Vector2 origin;
         private Texture2D m_texture;
 
@@ -64,7 +64,7 @@ namespace Charlie__Windows_.Enemy
             // The hitbox is bullet-sized, not gun-sized, and its corner sits at the adjusted
             // position.
             m_hitbox = new Rectangle((int)m_position.X, (int)m_position.Y, LevelLoader.ResizedBulletWidth, LevelLoader.ResizedBulletHeight);
-            source = m_hitbox;
+            destination = m_hitbox;
             // Rotates around its centre, so Draw uses a destination shifted by half a bullet (see
             // Update).
             origin = new Vector2(LevelLoader.ResizedBulletWidth / 2, LevelLoader.ResizedBulletHeight / 2);
@@ -104,8 +104,8 @@ namespace Charlie__Windows_.Enemy
 
             // Draw rotates around the centre, so the destination is offset by half a bullet to
             // keep the image over the hitbox.
-            source.X = (int)m_position.X + LevelLoader.ResizedBulletWidth/2;
-            source.Y = (int)m_position.Y + LevelLoader.ResizedBulletHeight/2;
+            destination.X = (int)m_position.X + LevelLoader.ResizedBulletWidth/2;
+            destination.Y = (int)m_position.Y + LevelLoader.ResizedBulletHeight/2;
 
             if (m_hitbox.Intersects(Charlie.CurrentPlayer.Hitbox))
             {
@@ -143,7 +143,7 @@ namespace Charlie__Windows_.Enemy
 
         public void Draw(SpriteBatch spriteBatch)
         {
-            spriteBatch.Draw(m_texture, source, null, Color.White, (float)m_rotation, origin, SpriteEffects.None, 0.0f);
+            spriteBatch.Draw(m_texture, destination, null, Color.White, (float)m_rotation, origin, SpriteEffects.None, 0.0f);
         }
 
         public Vector2 Position { get { return m_position; } }

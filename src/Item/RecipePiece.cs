@@ -17,7 +17,7 @@ namespace Charlie__Windows_.Item
         private double wobbleSpeed;
 
         private Rectangle m_hitbox;
-        private Rectangle source;
+        private Rectangle destination;
         private Vector2 origin;
 
         public static Texture2D texture;
@@ -34,9 +34,9 @@ namespace Charlie__Windows_.Item
 
             m_hitbox = new Rectangle((int)m_location.X, (int)m_location.Y, texture.Width, texture.Height);
 
-            source = m_hitbox;
-            source.X += texture.Width / 2;
-            source.Y += texture.Height / 2;
+            destination = m_hitbox;
+            destination.X += texture.Width / 2;
+            destination.Y += texture.Height / 2;
 
             origin = new Vector2(texture.Width / 2.0f, texture.Height / 2.0f);
         }
@@ -82,7 +82,7 @@ namespace Charlie__Windows_.Item
         {
             if (visible)
             {
-                spriteBatch.Draw(texture, source, null, Color.White, (float)m_wobble, origin, SpriteEffects.None, 0.0f);
+                spriteBatch.Draw(texture, destination, null, Color.White, (float)m_wobble, origin, SpriteEffects.None, 0.0f);
             }
         }
 
