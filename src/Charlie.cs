@@ -40,9 +40,9 @@ namespace Charlie__Windows_
         //Level objects
         Texture2D playerTex;
         /// <summary>
-        /// A 0-based level index. The world is currentLevel / 16.
+        /// A 0-based level index. The world is currentLevelNumber / 16.
         /// </summary>
-        static int currentLevel = 0;
+        static int currentLevelNumber = 0;
         Texture2D playerWalkTex;
         static Texture2D background;
 
@@ -272,7 +272,7 @@ namespace Charlie__Windows_
                 achievementUnlockAll = Content.Load<SoundEffect>("SoundEffects/UnlockAll");
             }
 
-            currentLevel = 0;
+            currentLevelNumber = 0;
 
             //Level managment objects
             levelPromos = new List<Texture2D>();
@@ -426,7 +426,7 @@ namespace Charlie__Windows_
                 if (levelStarted == true)
                 {
                     //Starts appropriate cutscene if necessary
-                    if (currentLevel == 0 || currentLevel == 16 || currentLevel == 32 || currentLevel == 48)
+                    if (currentLevelNumber == 0 || currentLevelNumber == 16 || currentLevelNumber == 32 || currentLevelNumber == 48)
                     {
                         //Unloads level select content
                         levelSelectContentManager.Unload();
@@ -566,7 +566,7 @@ namespace Charlie__Windows_
                 if (levelStarted == true)
                 {
                     //Calls for level to be loaded
-                    levelLoader.LoadLevel(currentLevel);
+                    levelLoader.LoadLevel(currentLevelNumber);
                     LoadBackground();
                     // Hitbox keeps its own coordinates, so it is rebuilt from the new position.
                     // The int cast truncates the half-unit lift. For example, a start Y of 300
@@ -658,7 +658,7 @@ namespace Charlie__Windows_
                 camera.Update(player);
 
                 //Checks if level 62 secret has been pressed
-                if (currentLevel == 62)
+                if (currentLevelNumber == 62)
                 {
                     KeyboardState keyState = controller.KeyState;
                     Keys[] keys = keyState.GetPressedKeys();
@@ -746,7 +746,7 @@ namespace Charlie__Windows_
                     // Progress moves forward only when the level just beaten is the highest
                     // unlocked one. For example, with line 0 reading 5, beating level index 4
                     // unlocks "Level 6" and writes 6.
-                    if (currentLevel == unlockedLevel - 1)
+                    if (currentLevelNumber == unlockedLevel - 1)
                     {
                         increaseLevel = true;
                     }
@@ -756,7 +756,7 @@ namespace Charlie__Windows_
                     }
 
                     //Additional check if player has just beat Karol
-                    if (currentLevel == 63 && File.ReadLines("LevelData.txt").Skip(69).Take(1).First() == "Locked")
+                    if (currentLevelNumber == 63 && File.ReadLines("LevelData.txt").Skip(69).Take(1).First() == "Locked")
                     {
                         //Unlocks Karol achievement
                         string[] temp = File.ReadAllLines("LevelData.txt");
@@ -780,17 +780,17 @@ namespace Charlie__Windows_
                         // Indices 15, 31 and 47 are the last level of the first three worlds, each
                         // 16 levels long. These unlock only on the forward path above, so
                         // replaying an already unlocked level does not award them.
-                        if (text[66] == "Locked" && currentLevel == 15)
+                        if (text[66] == "Locked" && currentLevelNumber == 15)
                         {
                             text[66] = "Unlocked";
                             DisplayAchievement(1);
                         }
-                        else if (text[67] == "Locked" && currentLevel == 31)
+                        else if (text[67] == "Locked" && currentLevelNumber == 31)
                         {
                             text[67] = "Unlocked";
                             DisplayAchievement(2);
                         }
-                        else if (text[68] == "Locked" && currentLevel == 47)
+                        else if (text[68] == "Locked" && currentLevelNumber == 47)
                         {
                             text[68] = "Unlocked";
                             DisplayAchievement(3);
@@ -801,13 +801,13 @@ namespace Charlie__Windows_
                     }
 
                     //Resetting level
-                    currentLevel++;
+                    currentLevelNumber++;
                     // The next level starts with the jump latch set and no jump in progress.
                     player.JumpKeyPressed = true;
                     player.Jumping = false;
 
                     //Plays final cutscene if game completed or loads next level
-                    if (currentLevel >= levelSelectMenu.Options.Count)
+                    if (currentLevelNumber >= levelSelectMenu.Options.Count)
                     {
                         currentState = State.CUTSCENE;
                         // The level content is unloaded because no further level follows the final
@@ -824,10 +824,10 @@ namespace Charlie__Windows_
                         //Stops music
                         MediaPlayer.Stop();
                     }
-                    else if (currentLevel == 16 || currentLevel == 32 || currentLevel == 48)
+                    else if (currentLevelNumber == 16 || currentLevelNumber == 32 || currentLevelNumber == 48)
                     {
-                        // No level is loaded here. The cutscene branch loads currentLevel once the
-                        // video ends or is skipped.
+                        // No level is loaded here. The cutscene branch loads currentLevelNumber once
+                        // the video ends or is skipped.
                         currentState = State.CUTSCENE;
 
                         //Stops music
@@ -835,7 +835,7 @@ namespace Charlie__Windows_
                     }
                     else
                     {
-                        levelLoader.LoadLevel(currentLevel);
+                        levelLoader.LoadLevel(currentLevelNumber);
                         LoadBackground();
                         player.Position = new Vector2(level.StartPos.X, level.StartPos.Y - 0.5f);
                         player.Hitbox = new Rectangle((int)player.Position.X, (int)player.Position.Y, player.Hitbox.Width, player.Hitbox.Height);
@@ -952,27 +952,27 @@ namespace Charlie__Windows_
             else if (currentState == State.CUTSCENE)
             {
                 //Handles cutscenes before a world
-                if (currentLevel < levelSelectMenu.Options.Count)
+                if (currentLevelNumber < levelSelectMenu.Options.Count)
                 {
                     //Loads and plays cutscene if necessary
                     if (cutscenePlaying == false)
                     {
                         //Loading appropriate cutscene
-                        if (currentLevel == 0)
+                        if (currentLevelNumber == 0)
                         {
                             // Only world openers 0, 16, 32 and 48 reach this branch. Any other
                             // level would leave the previous cutscene value.
                             cutscene = cutsceneLoader.Load<Video>("Cutscene1");
                         }
-                        else if (currentLevel == 16)
+                        else if (currentLevelNumber == 16)
                         {
                             cutscene = cutsceneLoader.Load<Video>("Cutscene2");
                         }
-                        else if (currentLevel == 32)
+                        else if (currentLevelNumber == 32)
                         {
                             cutscene = cutsceneLoader.Load<Video>("Cutscene3");
                         }
-                        else if (currentLevel == 48)
+                        else if (currentLevelNumber == 48)
                         {
                             cutscene = cutsceneLoader.Load<Video>("Cutscene4");
                         }
@@ -1013,7 +1013,7 @@ namespace Charlie__Windows_
                             intermediateCutscene = true;
                         }
 
-                        levelLoader.LoadLevel(currentLevel);
+                        levelLoader.LoadLevel(currentLevelNumber);
                         LoadBackground();
                         player.Position = new Vector2(level.StartPos.X, level.StartPos.Y - 0.5f);
                         player.Hitbox = new Rectangle((int)player.Position.X, (int)player.Position.Y, player.Hitbox.Width, player.Hitbox.Height);
@@ -1231,8 +1231,8 @@ namespace Charlie__Windows_
                         pauseMenu.Draw(spriteBatch, giantArialFont, (windowHeight / 3));
                     }
 
-                    // HUD numbers are 1-based for display, so currentLevel 0 shows "Level 1".
-                    spriteBatch.DrawString(giantArialFont, "Level " + (currentLevel + 1), new Vector2(windowWidth * 0.0375f, windowHeight * 0.0625f), Color.Red, 0, new Vector2(0, 0), 0.5f, SpriteEffects.None, 0);
+                    // HUD numbers are 1-based for display, so currentLevelNumber 0 shows "Level 1".
+                    spriteBatch.DrawString(giantArialFont, "Level " + (currentLevelNumber + 1), new Vector2(windowWidth * 0.0375f, windowHeight * 0.0625f), Color.Red, 0, new Vector2(0, 0), 0.5f, SpriteEffects.None, 0);
                     spriteBatch.DrawString(giantArialFont, "Recipe pieces collected: " + level.PiecesCollected.ToString() + "/" + level.Collectibles.ToString(), new Vector2(windowWidth * 0.0375f, windowHeight * 0.125f), Color.Red, 0, new Vector2(0, 0), 0.5f, SpriteEffects.None, 0);
                     spriteBatch.DrawString(giantArialFont, "Time: " + Math.Round(level.CurrentTime.TotalSeconds, 2).ToString(), new Vector2(windowWidth * 0.0375f, windowHeight * 0.1875f), Color.Red, 0, new Vector2(0, 0), 0.5f, SpriteEffects.None, 0);
                 }
@@ -1330,7 +1330,7 @@ namespace Charlie__Windows_
         private void LoadBackground()
         {
             //For loading Grassland background
-            if (currentLevel >= 0 && currentLevel < 16 && background.Name != "Grassland")
+            if (currentLevelNumber >= 0 && currentLevelNumber < 16 && background.Name != "Grassland")
             {
                 // Worlds are 16 levels each: 0-15 Grassland, 16-31 Cave, 32-47 Graveyard, 48-63
                 // Factory. For example, level 20 loads the Cave background. Outside 0-63 the
@@ -1339,19 +1339,19 @@ namespace Charlie__Windows_
                 background.Name = "Grassland";
             }
             //For loading Cave background
-            else if (currentLevel >= 16 && currentLevel < 32 && background.Name != "Cave")
+            else if (currentLevelNumber >= 16 && currentLevelNumber < 32 && background.Name != "Cave")
             {
                 background = Content.Load<Texture2D>("CaveBackground");
                 background.Name = "Cave";
             }
             //For loading Graveyard background
-            else if (currentLevel >= 32 && currentLevel < 48 && background.Name != "Graveyard")
+            else if (currentLevelNumber >= 32 && currentLevelNumber < 48 && background.Name != "Graveyard")
             {
                 background = Content.Load<Texture2D>("GraveyardBackground");
                 background.Name = "Graveyard";
             }
             //For loading Factory background
-            else if (currentLevel >= 48 && currentLevel < 64 && background.Name != "Factory")
+            else if (currentLevelNumber >= 48 && currentLevelNumber < 64 && background.Name != "Factory")
             {
                 background = Content.Load<Texture2D>("FactoryBackground");
                 background.Name = "Factory";
@@ -1452,7 +1452,7 @@ namespace Charlie__Windows_
         {
             /// <summary>
             /// CUTSCENE covers both world openers and the final video. Its branch in Update tells
-            /// them apart by currentLevel.
+            /// them apart by currentLevelNumber.
             /// </summary>
             TITLE, LEVELSELECT, ACHIEVEMENTS, SETTINGS, LEVEL, VICTORY, SECRET, DLC, SOUNDTRACK, CUTSCENE
         }
@@ -1503,12 +1503,12 @@ namespace Charlie__Windows_
         {
             get
             {
-                return currentLevel;
+                return currentLevelNumber;
             }
 
             set
             {
-                currentLevel = value;
+                currentLevelNumber = value;
             }
         }
 
