@@ -232,10 +232,10 @@ namespace Charlie__Windows_
             spriteBatch = new SpriteBatch(GraphicsDevice);
             
             //Window variables
-            windowWidth = 800;
+            windowWidth = (int)initialScreenWidth;
             // These remain the 800x480 layout size, not the real window size. Positions in Draw
             // are computed against them.
-            windowHeight = 480;
+            windowHeight = (int)initialScreenHeight;
 
             // Identity scale until a resolution is chosen. All drawing uses 800x480 coordinates,
             // and this matrix stretches them to the window.
