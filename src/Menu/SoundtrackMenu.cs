@@ -60,10 +60,10 @@ namespace Charlie__Windows_.Menu
         /// <param name="spriteBatch">Used for drawing textures and text onto the screen.</param>
         /// <param name="font">Used in the spriteBatch drawString method to write text with that font at the
         /// specified Vector2 position, with the specified color.</param>
-        /// <param name="height">The height of the option.</param>
-        public new void Draw(SpriteBatch spriteBatch, SpriteFont font, float height)
+        /// <param name="y">The Y position of the first option.</param>
+        public new void Draw(SpriteBatch spriteBatch, SpriteFont font, float y)
         {
-            base.Draw(spriteBatch, font, height);
+            base.Draw(spriteBatch, font, y);
         }
 
         /// <summary>
