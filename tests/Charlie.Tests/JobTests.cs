@@ -12,7 +12,7 @@ using static Charlie__Windows_.Tests.GameDriver;
 
 namespace Charlie__Windows_.Tests
 {
-    /// <summary>One test a job of ../shared/JOBS.md, played as a player does.</summary>
+    /// <summary>One test for each thing a player does in the game, played as a player does it.</summary>
     public class JobTests
     {
         [Fact]

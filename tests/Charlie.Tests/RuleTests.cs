@@ -10,7 +10,7 @@ using static Charlie__Windows_.Tests.GameDriver;
 
 namespace Charlie__Windows_.Tests
 {
-    /// <summary>The rules that the jobs rest on.</summary>
+    /// <summary>The rules under what a player does: levels, hazards, level parts, time trials, unlocking, cutscenes, menus.</summary>
     public class RuleTests
     {
         static void Win(GameDriver play)
