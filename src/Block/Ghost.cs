@@ -91,7 +91,7 @@ namespace Charlie__Windows_.Block
                     // Subtracting a quarter turn and wrapping into 0 to 2 pi gives the angle the
                     // bullet constructor receives; for a player straight to the right, atan2 is 0
                     // and this gives 3 pi over 2.
-                    double angleRad = MathHelper.WrapAngle(angle) + (Math.PI) / -2; //angle in rad;
+                    double angleRad = MathHelper.WrapAngle(angle) - Math.PI / 2; //angle in rad;
                     if (angleRad >= MathHelper.TwoPi) angleRad -= Math.PI * 2;
                     else if (angleRad <= 0) angleRad += Math.PI * 2;
 

@@ -120,7 +120,7 @@ namespace Charlie__Windows_.Enemy
                 // Atan2 gives angle measured from +X. Subtracting π/2 measures it from
                 // straight-down instead, and the wrap keeps it in (0, 2π], the range Bullet's
                 // quadrant branches expect.
-                rotation = MathHelper.WrapAngle(angle) + (-Math.PI / 2);
+                rotation = MathHelper.WrapAngle(angle) - Math.PI / 2;
                 if (rotation >= MathHelper.TwoPi)
                 {
                     rotation -= 2 * Math.PI;
