@@ -287,10 +287,10 @@ namespace Charlie__Windows_
         private void LoadLevelSelectContent()
         {
             //Reading number of unlocked levels from text file
-            int unlockedlevelNum = int.Parse(File.ReadLines("LevelData.txt").Skip(0).Take(1).First());
+            int unlockedLevelNum = int.Parse(File.ReadLines("LevelData.txt").Skip(0).Take(1).First());
 
             //Loading level select promo content from files
-            for (int i = 0; i < unlockedlevelNum; i++)
+            for (int i = 0; i < unlockedLevelNum; i++)
             {
                 // Promo assets are named 1, 2, 3 and so on. With line 0 reading 3, "LevelPromos/1"
                 // to "LevelPromos/3" load, and index i matches level select position i.
@@ -741,12 +741,12 @@ namespace Charlie__Windows_
                     }
 
                     //Bool for unlocked level
-                    int unlockedLevel = int.Parse(File.ReadLines("LevelData.txt").Skip(0).Take(1).First());
+                    int unlockedLevelNum = int.Parse(File.ReadLines("LevelData.txt").Skip(0).Take(1).First());
                     bool increaseLevel;
                     // Progress moves forward only when the level just beaten is the highest
                     // unlocked one. For example, with line 0 reading 5, beating level index 4
                     // unlocks "Level 6" and writes 6.
-                    if (currentLevelNumber == unlockedLevel - 1)
+                    if (currentLevelNumber == unlockedLevelNum - 1)
                     {
                         increaseLevel = true;
                     }
@@ -766,16 +766,16 @@ namespace Charlie__Windows_
                     }
 
                     //Updates level select menu if necessary
-                    if (increaseLevel == true && unlockedLevel < levelSelectMenu.LevelNames.Count)
+                    if (increaseLevel == true && unlockedLevelNum < levelSelectMenu.LevelNames.Count)
                     {
                         // The bound against LevelNames stops unlocking past the last named level.
-                        levelSelectMenu.Options.Add("Level " + (unlockedLevel + 1));
+                        levelSelectMenu.Options.Add("Level " + (unlockedLevelNum + 1));
 
                         //Updates level info and unlocks 100% Completion achievement if necessary
                         string[] text = File.ReadAllLines("LevelData.txt");
                         // The whole file is rewritten, so the line count set out in the save
                         // layout must not change.
-                        text[0] = (unlockedLevel + 1).ToString();
+                        text[0] = (unlockedLevelNum + 1).ToString();
 
                         // Indices 15, 31 and 47 are the last level of the first three worlds, each
                         // 16 levels long. These unlock only on the forward path above, so

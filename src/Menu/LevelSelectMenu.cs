@@ -34,8 +34,8 @@ namespace Charlie__Windows_.Menu
         {
             // The first line of LevelData.txt holds the number of unlocked levels. int.Parse
             // throws if that line is not a whole number, and a value of 0 gives an empty menu.
-            for (int i = int.Parse(File.ReadLines("LevelData.txt").Skip(0).Take(1).First()), 
-                j = 0; j < i; j++)
+            for (int unlockedLevelNum = int.Parse(File.ReadLines("LevelData.txt").Skip(0).Take(1).First()), 
+                j = 0; j < unlockedLevelNum; j++)
             {
                 // Option j is level j + 1 on screen. Update passes OptionPos on as a zero-based
                 // level number.
